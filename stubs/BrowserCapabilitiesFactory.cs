@@ -1,9 +1,7 @@
 // Stand-in for the BrowserCapabilitiesFactory of Microsoft's System.Web, which Mono's System.Web lacks.
 namespace System.Web.Configuration {
-using System;
 using System.Collections;
 using System.Collections.Specialized;
-using System.Web;
 using System.Web.Compilation;
 
 public class BrowserCapabilitiesFactory : HttpApplication {
