@@ -20,11 +20,9 @@ public class ApplicationBrowserCapabilitiesFactory : BrowserCapabilitiesFactory 
     }
     
     private bool DefaultrefbrowseridAProcess(NameValueCollection headers, HttpBrowserCapabilities browserCaps) {
-        IDictionary dictionary = browserCaps.Capabilities;
-        System.Collections.IDictionary dictionary2 = browserCaps.Adapters;
-		string typeName = "System.Web.UI.HtmlControls.HtmlForm, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a";
-		string adapterType = "FormRewriterControlAdapter";
-        dictionary2[(object)typeName] = (object)adapterType;
+        string typeName = "System.Web.UI.HtmlControls.HtmlForm, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a";
+        string adapterType = "FormRewriterControlAdapter";
+        browserCaps.Adapters[typeName] = adapterType;
         return true;
     }
     
